@@ -1,6 +1,5 @@
 namespace EasyNote {
     using Microsoft.VisualBasic;
-    using Microsoft.VisualBasic.CompilerServices;
     using System;
     using System.Diagnostics;
     using System.IO;
@@ -24,7 +23,7 @@ namespace EasyNote {
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
             // Writing runs only when the dialog returns OK and the chosen name is non-empty.
             // Cancelling leaves any existing file untouched and shows no message.
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 string theFile = SaveFileDialog1.FileName;
                 // This StreamWriter constructor overwrites an existing file rather than appending
                 // to it. If opening or writing throws, Close is never reached and the success
@@ -44,7 +43,7 @@ namespace EasyNote {
             SaveFileDialog1.Title = "Export Page 2...";
             SaveFileDialog1.FileName = "Page 2.txt";
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 string theFile = SaveFileDialog1.FileName;
                 System.IO.StreamWriter objWriter = new System.IO.StreamWriter(theFile);
                 objWriter.Write(EasyNote.My.MyProject.Forms.Form1.TextBox2.Text);
@@ -57,7 +56,7 @@ namespace EasyNote {
             SaveFileDialog1.Title = "Export Page 3...";
             SaveFileDialog1.FileName = "Page 3.txt";
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 string theFile = SaveFileDialog1.FileName;
                 System.IO.StreamWriter objWriter = new System.IO.StreamWriter(theFile);
                 objWriter.Write(EasyNote.My.MyProject.Forms.Form1.TextBox3.Text);
@@ -70,7 +69,7 @@ namespace EasyNote {
             SaveFileDialog1.Title = "Export Page 4...";
             SaveFileDialog1.FileName = "Page 4.txt";
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 System.IO.StreamWriter objWriter = new System.IO.StreamWriter(SaveFileDialog1.FileName);
                 objWriter.Write(EasyNote.My.MyProject.Forms.Form1.TextBox4.Text);
                 objWriter.Close();
@@ -82,7 +81,7 @@ namespace EasyNote {
             SaveFileDialog1.Title = "Export Page 5...";
             SaveFileDialog1.FileName = "Page 5.txt";
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 string theFile = SaveFileDialog1.FileName;
                 System.IO.StreamWriter objWriter = new System.IO.StreamWriter(theFile);
                 objWriter.Write(EasyNote.My.MyProject.Forms.Form1.TextBox5.Text);
@@ -100,21 +99,21 @@ namespace EasyNote {
             SaveFileDialog1.Title = "Export All...";
             SaveFileDialog1.FileName = "EasyNote.txt";
             SaveFileDialog1.Filter = "Text File (*.txt)|*.txt";
-            if ((SaveFileDialog1.ShowDialog() == DialogResult.OK) && (Operators.CompareString(SaveFileDialog1.FileName, "", false) != 0)) {
+            if (SaveFileDialog1.ShowDialog() == DialogResult.OK && SaveFileDialog1.FileName != "") {
                 string theFile = SaveFileDialog1.FileName;
                 System.IO.StreamWriter objWriter = new System.IO.StreamWriter(theFile);
                 // The order of the concatenation fixes the page order in the file, TextBox1
                 // through TextBox5. With page 1 = "a" and page 2 = "b", the file starts "- Page 1
                 // -\r\na\r\n\r\n- Page 2 -\r\nb".
-                objWriter.Write(((((((((((("- Page 1 -\r\n" + EasyNote.My.MyProject.Forms.Form1.TextBox1.Text) 
-                                + "\r\n\r\n- Page 2 -\r\n") 
-                                + EasyNote.My.MyProject.Forms.Form1.TextBox2.Text) 
-                                + "\r\n\r\n- Page 3 -\r\n") 
-                                + EasyNote.My.MyProject.Forms.Form1.TextBox3.Text) 
-                                + "\r\n\r\n- Page 4 -\r\n") 
-                                + EasyNote.My.MyProject.Forms.Form1.TextBox4.Text) 
-                                + "\r\n\r\n- Page 5 -\r\n") 
-                                + EasyNote.My.MyProject.Forms.Form1.TextBox5.Text))));
+                objWriter.Write("- Page 1 -\r\n" + EasyNote.My.MyProject.Forms.Form1.TextBox1.Text
+                                + "\r\n\r\n- Page 2 -\r\n"
+                                + EasyNote.My.MyProject.Forms.Form1.TextBox2.Text
+                                + "\r\n\r\n- Page 3 -\r\n"
+                                + EasyNote.My.MyProject.Forms.Form1.TextBox3.Text
+                                + "\r\n\r\n- Page 4 -\r\n"
+                                + EasyNote.My.MyProject.Forms.Form1.TextBox4.Text
+                                + "\r\n\r\n- Page 5 -\r\n"
+                                + EasyNote.My.MyProject.Forms.Form1.TextBox5.Text);
                 objWriter.Close();
                 Interaction.MsgBox("Export Successful");
             }
